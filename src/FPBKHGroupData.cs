@@ -1,0 +1,25 @@
+using FunctionProvider.Main;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
+{
+    public class FPBKHGroupData
+    {
+        /// <summary>
+        /// Releases the native group data and parent window held by this wrapper, so do not use the
+        /// object after this call.
+        /// </summary>
+        public void ReleaseBkhGroupData()
+        {
+            // The finalizer is suppressed before it runs here, so the native release happens once,
+            // on this call, and never again on a collector thread.
+            GC.SuppressFinalize(this);
+            this.Finalize();
+        }
+
+        unsafe void* m_BKHGroupData;
+
+        unsafe CWnd* m_CWnd;
+    }
+}

@@ -1,0 +1,23 @@
+using FunctionProvider.Main;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
+{
+    public class FPBKHSPEntryWnd
+    {
+        /// <summary>
+        /// Releases the native entry window now. The finalizer is suppressed first so the collector
+        /// does not release it a second time.
+        /// </summary>
+        public void ReleaseBkhSpEntryWnd()
+        {
+            GC.SuppressFinalize(this);
+            this.Finalize();
+        }
+
+        unsafe CBKHSPEntryWnd* m_BKHSPEntryWnd;
+
+        unsafe CWnd* m_pParentWnd;
+    }
+}

@@ -1,0 +1,17 @@
+namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
+{
+    public struct FPRdUnitReadReq
+    {
+        public string plantName;
+
+        public string unitName;
+
+        public string commonName;
+
+        public string itemName;
+
+        public short array1;
+
+        public short array2;
+    }
+}

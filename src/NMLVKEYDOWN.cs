@@ -1,0 +1,13 @@
+using FunctionProvider.Main;
+
+namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
+{
+    public struct NMLVKEYDOWN
+    {
+        public tagNMHDR hdr;
+
+        public ushort wVKey;
+
+        public uint flags;
+    }
+}
