@@ -1,6 +1,7 @@
 using FunctionProvider.Main;
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
@@ -32,6 +33,18 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         {
             GC.SuppressFinalize(this);
             this.Finalize();
+        }
+
+        unsafe void Finalize()
+        {
+            if (this.m_pConfirmDlg != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_pConfirmDlg);
+                this.m_pConfirmDlg = null;
+            }
+
+            this.m_pParentWnd = null;
+            this.m_pFParentWnd = null;
         }
 
         unsafe public CBKHConfirmDlg* m_pConfirmDlg;

@@ -16,6 +16,18 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
             this.Finalize();
         }
 
+        void Finalize()
+        {
+            if (this.m_pMenuWnd != null)
+            {
+                this.m_pMenuWnd.ReleaseBkhMenuWnd();
+                this.m_pMenuWnd = null;
+            }
+
+            this.saryLabel = null;
+            this.saryData = null;
+        }
+
         FPBKHMenuWnd m_pMenuWnd;
 
         /// <summary>

@@ -16,6 +16,18 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
             this.Finalize();
         }
 
+        void Finalize()
+        {
+            if (this.m_pRcpMenuWnd != null)
+            {
+                this.m_pRcpMenuWnd.ReleaseBkhRcpMenuWnd();
+                this.m_pRcpMenuWnd = null;
+            }
+
+            this.saryLabel = null;
+            this.saryData = null;
+        }
+
         FPBKHRcpMenuWnd m_pRcpMenuWnd;
 
         /// <summary>

@@ -1,6 +1,7 @@
 using FunctionProvider.Main;
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
@@ -16,6 +17,17 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
             // on this call, and never again on a collector thread.
             GC.SuppressFinalize(this);
             this.Finalize();
+        }
+
+        unsafe void Finalize()
+        {
+            if (this.m_BKHGroupData != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_BKHGroupData);
+                this.m_BKHGroupData = null;
+            }
+
+            this.m_CWnd = null;
         }
 
         unsafe void* m_BKHGroupData;

@@ -1,6 +1,7 @@
 using FunctionProvider.Main;
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
@@ -25,6 +26,35 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         {
             GC.SuppressFinalize(this);
             this.Finalize();
+        }
+
+        unsafe void Finalize()
+        {
+            if (this.m_pInstCWnd != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_pInstCWnd);
+                this.m_pInstCWnd = null;
+            }
+
+            if (this.m_lpszPlant != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_lpszPlant);
+                this.m_lpszPlant = null;
+            }
+
+            if (this.m_lpszTag != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_lpszTag);
+                this.m_lpszTag = null;
+            }
+
+            if (this.m_lpszItem != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_lpszItem);
+                this.m_lpszItem = null;
+            }
+
+            this.m_pParentWnd = null;
         }
 
         unsafe CWnd* m_pParentWnd;

@@ -1,6 +1,7 @@
 using FunctionProvider.Main;
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
@@ -14,6 +15,17 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         {
             GC.SuppressFinalize(this);
             this.Finalize();
+        }
+
+        unsafe void Finalize()
+        {
+            if (this.m_BKHMenuWnd != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_BKHMenuWnd);
+                this.m_BKHMenuWnd = null;
+            }
+
+            this.m_pParentWnd = null;
         }
 
         unsafe void* m_BKHMenuWnd;

@@ -24,6 +24,11 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
             this.Finalize();
         }
 
+        unsafe void Finalize()
+        {
+            this.m_pParentWnd = null;
+        }
+
         unsafe CWnd* m_pParentWnd;
     }
 }

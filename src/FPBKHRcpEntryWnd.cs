@@ -1,6 +1,7 @@
 using FunctionProvider.Main;
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
@@ -22,6 +23,17 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         {
             GC.SuppressFinalize(this);
             this.Finalize();
+        }
+
+        unsafe void Finalize()
+        {
+            if (this.m_pRcpEntryWnd != null)
+            {
+                Marshal.FreeHGlobal((IntPtr)this.m_pRcpEntryWnd);
+                this.m_pRcpEntryWnd = null;
+            }
+
+            this.m_pParentWnd = null;
         }
 
         unsafe CBKHRcpEntryWnd* m_pRcpEntryWnd;

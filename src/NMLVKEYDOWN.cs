@@ -4,7 +4,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
     public struct NMLVKEYDOWN
     {
-        public tagNMHDR hdr;
+        public FPNMHDR hdr;
 
         public ushort wVKey;
 
