@@ -1,7 +1,9 @@
 using FunctionProvider.Main;
+using System.Runtime.InteropServices;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
 {
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct NMLVKEYDOWN
     {
         public FPNMHDR hdr;

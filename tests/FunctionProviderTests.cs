@@ -128,6 +128,18 @@ namespace FunctionProvider.Tests
             Assert.Equal(4, result.wElmNo2);
             Assert.Equal(42.25, result.pdpd.float64);
             Assert.Equal(FPSystem.FP_FCDBF64, result.wPdType);
+
+            // The list-view key-down record is 1-byte packed: flags follow the key directly.
+            int hdr = Marshal.SizeOf<FPNMHDR>();
+            IntPtr key = Marshal.AllocHGlobal(hdr + 8);
+            Marshal.Copy(new byte[hdr + 8], 0, key, hdr + 8);
+            Marshal.WriteInt16(key, hdr, 0x2E);
+            Marshal.WriteInt32(key, hdr + 2, 0x01000001);
+            NMLVKEYDOWN keyDown = Marshal.PtrToStructure<NMLVKEYDOWN>(key);
+            Marshal.FreeHGlobal(key);
+
+            Assert.Equal(0x2E, keyDown.wVKey);
+            Assert.Equal(0x01000001u, keyDown.flags);
         }
 
         [Fact]
