@@ -23,7 +23,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         /// </summary>
         unsafe public string GetReason()
         {
-            return (this.m_pConfirmDlg != null) ? new string(Module1.adz((ATL.ReasonBuffer*)((byte*)this.m_pConfirmDlg + 236))) : string.Empty;
+            return (this.m_pConfirmDlg != null) ? new string(Module1.GetString((ATL.ReasonBuffer*)((byte*)this.m_pConfirmDlg + 236))) : string.Empty;
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace FunctionProvider.Main
 
     public static class Module1
     {
-        unsafe public static sbyte* adz(ATL.ReasonBuffer* reason)
+        unsafe public static sbyte* GetString(ATL.ReasonBuffer* reason)
         {
             return reason->m_pszData;
         }
