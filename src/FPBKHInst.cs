@@ -11,8 +11,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.FunctionProvider.Main
         {
             // The this-check is always true inside an instance method, so this call always
             // suppresses the finalizer and then releases.
-            bool flag = this != null;
-            if (flag)
+            if (this != null)
             {
                 GC.SuppressFinalize(this);
                 this.Finalize();
